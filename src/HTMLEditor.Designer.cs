@@ -125,6 +125,7 @@ namespace _HTMLエディター2._2
             this.toolStripMenu2_left = new System.Windows.Forms.ToolStripButton();
             this.toolStripMenu2_center = new System.Windows.Forms.ToolStripButton();
             this.toolStripMenu2_right = new System.Windows.Forms.ToolStripButton();
+            this.toolStripMenu2_TextJustify = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripMenu2_FontColor = new System.Windows.Forms.ToolStripButton();
             this.toolStripMenu2_BackgroundColor = new System.Windows.Forms.ToolStripButton();
@@ -993,6 +994,7 @@ namespace _HTMLエディター2._2
             this.toolStripMenu2_left,
             this.toolStripMenu2_center,
             this.toolStripMenu2_right,
+            this.toolStripMenu2_TextJustify,
             this.toolStripSeparator6,
             this.toolStripMenu2_FontColor,
             this.toolStripMenu2_BackgroundColor,
@@ -1288,6 +1290,16 @@ namespace _HTMLエディター2._2
             this.toolStripMenu2_right.MouseEnter += new System.EventHandler(this.toolStripMenu2_right_MouseEnter);
             this.toolStripMenu2_right.MouseLeave += new System.EventHandler(this.toolStripMenu2_right_MouseLeave);
             // 
+            // toolStripMenu2_TextJustify
+            // 
+            this.toolStripMenu2_TextJustify.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripMenu2_TextJustify.Image = global::_HTMLエディター2._2.Properties.Resources.TextJustify;
+            this.toolStripMenu2_TextJustify.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripMenu2_TextJustify.Name = "toolStripMenu2_TextJustify";
+            this.toolStripMenu2_TextJustify.Size = new System.Drawing.Size(23, 20);
+            this.toolStripMenu2_TextJustify.Text = "両端揃え";
+            this.toolStripMenu2_TextJustify.Click += new System.EventHandler(this.toolStripMenu2_TextJustify_Click);
+            // 
             // toolStripSeparator6
             // 
             this.toolStripSeparator6.Name = "toolStripSeparator6";
@@ -1571,6 +1583,7 @@ namespace _HTMLエディター2._2
         private System.Windows.Forms.ToolStripButton toolStripMenu2_left;
         private System.Windows.Forms.ToolStripButton toolStripMenu2_center;
         private System.Windows.Forms.ToolStripButton toolStripMenu2_right;
+        private System.Windows.Forms.ToolStripButton toolStripMenu2_TextJustify;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
         private System.Windows.Forms.ToolStripButton toolStripMenu2_FontColor;
         private System.Windows.Forms.ToolStripButton toolStripMenu2_FontSize;

@@ -647,7 +647,8 @@ namespace _HTMLエディター2._2
                 int cursorPosition = textBox1.CurrentPosition;
 
                 textBox1.ReplaceSelection($"<div style=\"text-align: justify;\"></div>");
-                textBox1.CurrentPosition = cursorPosition + 36;
+                // The 34 is the length of `<div style="text-align: justify;">`.
+                textBox1.CurrentPosition = cursorPosition + 34;
                 textBox1.SelectionStart = textBox1.CurrentPosition;
             }
             else
@@ -798,10 +799,12 @@ namespace _HTMLエディター2._2
             }
         }
         /// <summary>
-        /// Only the text is replaced here. currentFilePath is left as it was.
+        /// The new document has no file yet, so currentFilePath is cleared and the next save
+        /// goes the save-as way.
         /// </summary>
         private void createNewHTMLFile()
         {
+            currentFilePath = string.Empty;
             //Environment.NewLine 改行コード テキストや文字列の途中に追加でき、改行と同じ機能になるよ
             textBox1.Text = "<!DOCTYPE html>" + Environment.NewLine +
                             "<html lang=\"ja\">" + Environment.NewLine +
@@ -856,6 +859,7 @@ namespace _HTMLエディター2._2
                     // Only an OK result replaces the text, so cancelling the template dialog keeps
                     // the current document.
                     textBox1.Text = templateOpen.SelectedTemplate;
+                    currentFilePath = string.Empty;//テンプレートにはまだファイルがない
                     isTextChanged = false;//ドキュメントを開いたとき
                     this.Text = originalTitle;
                 }

@@ -8,18 +8,13 @@ namespace _HTMLエディター2._2
         private System.ComponentModel.IContainer components;
         private WebBrowser webBrowser1;
 
-        public HTMLtemplate4()
-        {
-            // InitializeComponent creates webBrowser1, so it has to run before DocumentText is
-            // assigned below, or that assignment throws a NullReferenceException.
-            InitializeComponent();
-            // The page is self-contained, with all styles inline, because DocumentText gives it no
-            // file location for external resources. The meta tag asks the embedded Internet
-            // Explorer engine for its newest document mode so flexbox and media queries apply.
-            // Sidebar and main are 25% and 75% with border-box sizing, so they share one row.
-            // Below 768px they stack, and order puts main above the sidebar even though the
-            // sidebar comes first in the markup.
-            string add = @"<!DOCTYPE html>
+        // The page is self-contained, with all styles inline, because DocumentText gives it no
+        // file location for external resources. The meta tag asks the embedded Internet
+        // Explorer engine for its newest document mode so flexbox and media queries apply.
+        // Sidebar and main are 25% and 75% with border-box sizing, so they share one row.
+        // Below 768px they stack, and order puts main above the sidebar even though the
+        // sidebar comes first in the markup.
+        public const string TemplateHtml = @"<!DOCTYPE html>
 <html lang=""ja"">
 <head>
   <meta charset=""UTF-8"">
@@ -193,9 +188,15 @@ namespace _HTMLエディター2._2
 </body>
 </html>
 ";
+
+        public HTMLtemplate4()
+        {
+            // InitializeComponent creates webBrowser1, so it has to run before DocumentText is
+            // assigned below, or that assignment throws a NullReferenceException.
+            InitializeComponent();
             // The page loads asynchronously, so the document is not ready as soon as this
             // assignment returns.
-            webBrowser1.DocumentText = add;
+            webBrowser1.DocumentText = TemplateHtml;
         }
 
         protected override void Dispose(bool disposing)
