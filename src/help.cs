@@ -59,6 +59,7 @@ namespace _HTMLエディター2._2
                 "■ 設定",
                 "フォント　エディターのフォントとサイズを変更します。"
             };
+            textBoxGuide.Select(0, 0);
         }
 
         protected override void Dispose(bool disposing)
