@@ -10,7 +10,6 @@ namespace ScintillaNET
 {
     public class Scintilla : TextBox
     {
-        private readonly StyleCollection styles;
         private readonly Stack<string> undoHistory = new Stack<string>();
         private string shownText = string.Empty;
         private bool undoing;
@@ -22,7 +21,7 @@ namespace ScintillaNET
             HideSelection = false;
             WordWrap = false;
             ScrollBars = ScrollBars.Both;
-            styles = new StyleCollection(this);
+            Styles = new StyleCollection(this);
             Margins = new MarginCollection();
             Lines = new LineCollection(this);
         }
@@ -31,10 +30,7 @@ namespace ScintillaNET
 
         public MarginCollection Margins { get; }
 
-        public StyleCollection Styles
-        {
-            get { return styles; }
-        }
+        public StyleCollection Styles { get; }
 
         public Lexer Lexer { get; set; }
 
@@ -150,7 +146,7 @@ namespace ScintillaNET
         /// <summary>Puts the default style back to the control's own font and colours.</summary>
         public void StyleResetDefault()
         {
-            styles.ResetDefault();
+            Styles.ResetDefault();
         }
     }
 }

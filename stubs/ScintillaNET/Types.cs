@@ -7,20 +7,18 @@ namespace ScintillaNET
 {
     public enum Lexer
     {
-        Null = 1,
-        Html = 4
+        Html
     }
 
     public enum WrapMode
     {
-        None = 0,
-        Word = 1
+        None,
+        Word
     }
 
     public enum MarginType
     {
-        Symbol = 0,
-        Number = 1
+        Number
     }
 
     [Flags]
@@ -38,7 +36,7 @@ namespace ScintillaNET
 
     public class MarginCollection
     {
-        private readonly Margin[] margins = { new Margin(), new Margin(), new Margin(), new Margin(), new Margin() };
+        private readonly Margin[] margins = { new Margin() };
 
         public Margin this[int index]
         {
@@ -68,13 +66,13 @@ namespace ScintillaNET
     /// </summary>
     public class Style
     {
-        public const int Default = 32;
+        public const int Default = 0;
 
         public static class Html
         {
             public const int Tag = 1;
-            public const int Attribute = 3;
-            public const int DoubleString = 6;
+            public const int Attribute = 2;
+            public const int DoubleString = 3;
         }
 
         private readonly Scintilla scintilla;
