@@ -128,8 +128,10 @@ namespace _HTMLエディター2._2
                 {
                     case DialogResult.Yes:
                         // This saves to the current path, or opens the save-as flow when the
-                        // document has never been saved.
+                        // document has never been saved. A cancelled save-as leaves the changes
+                        // unsaved, and then the form stays open.
                         SaveFile(); // 上書き保存
+                        e.Cancel = isTextChanged;
                         break;
                     case DialogResult.No:
                         //何もしない
@@ -209,13 +211,13 @@ namespace _HTMLエディター2._2
         {
             // Office 2013 (White Theme) をイメージした薄いグレーのグラデーション
             using (System.Drawing.Drawing2D.LinearGradientBrush brush = new System.Drawing.Drawing2D.LinearGradientBrush(
-                toolStrip2.ClientRectangle,
+                toolStrip3.ClientRectangle,
                 System.Drawing.ColorTranslator.FromHtml("#FAFAFA"),
                 System.Drawing.ColorTranslator.FromHtml("#C4CBDB"),
                 System.Drawing.Drawing2D.LinearGradientMode.Vertical))
             {
                 // 描画
-                e.Graphics.FillRectangle(brush, toolStrip2.ClientRectangle);
+                e.Graphics.FillRectangle(brush, toolStrip3.ClientRectangle);
             }
         }
         #endregion
@@ -260,14 +262,26 @@ namespace _HTMLエディター2._2
 
             if (files != null && files.Length > 0)
             {
-                // Only the first dropped file is opened and the rest are ignored. Nothing asks
-                // about unsaved changes before the text is replaced.
+                // Only the first dropped file is opened and the rest are ignored.
                 string filePath = files[0];
 
                 // 拡張子が.htmlであるかを確認
                 if (System.IO.Path.GetExtension(filePath).ToLower() == ".html" ||
                     System.IO.Path.GetExtension(filePath).ToLower() == ".htm")
                 {
+                    // テキストが変更されている場合は保存の確認
+                    if (isTextChanged)
+                    {
+                        DialogResult result = MessageBox.Show("変更内容を保存しますか？", "保存確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                        if (result == DialogResult.Yes)
+                        {
+                            SaveFile(); // 上書き保存
+                        }
+                        if (result == DialogResult.Cancel || (result == DialogResult.Yes && isTextChanged))
+                        {
+                            return; // キャンセル
+                        }
+                    }
                     // ファイルを読み込んでテキストボックスに表示
                     textBox1.Text = File.ReadAllText(filePath);
                     currentFilePath = filePath;
@@ -754,14 +768,15 @@ namespace _HTMLエディター2._2
 
                 if (fontDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    // StyleResetDefault puts the Default style back to Scintilla's defaults before
-                    // the new font is applied. Any other property set earlier on Style.Default is
-                    // dropped by this reset.
-                    textBox1.StyleResetDefault();
-                    textBox1.Styles[ScintillaNET.Style.Default].Font = fontDialog.Font.FontFamily.Name;
-                    // Scintilla takes a whole point size, so fractional sizes are truncated. For
-                    // example, 10.5 pt becomes 10.
-                    textBox1.Styles[ScintillaNET.Style.Default].Size = (int)fontDialog.Font.Size;
+                    // Every style takes the new font, so all of the text changes, and the colours
+                    // set in the constructor stay.
+                    foreach (ScintillaNET.Style style in textBox1.Styles)
+                    {
+                        style.Font = fontDialog.Font.FontFamily.Name;
+                        // Scintilla takes a whole point size, so fractional sizes are truncated. For
+                        // example, 10.5 pt becomes 10.
+                        style.Size = (int)fontDialog.Font.Size;
+                    }
                 }
             }
         }
@@ -781,9 +796,14 @@ namespace _HTMLエディター2._2
                 switch (result)
                 {
                     case DialogResult.Yes:
-                        // SaveFile can open the save-as dialogs when no path is known yet.
+                        // SaveFile can open the save-as dialogs when no path is known yet; when
+                        // they are cancelled, the changes are still unsaved and the text is kept.
                         // Choosing No on the prompt just proceeds without saving.
                         SaveFile(); // 上書き保存
+                        if (isTextChanged)
+                        {
+                            return; // 保存がキャンセルされた
+                        }
                         createNewHTMLFile(); // 新規ファイルを開く
                         break;
                     case DialogResult.No:
@@ -835,6 +855,10 @@ namespace _HTMLエディター2._2
                 {
                     case DialogResult.Yes:
                         SaveFile(); // 上書き保存
+                        if (isTextChanged)
+                        {
+                            return; // 保存がキャンセルされた
+                        }
                         templateOpenFile();
                         break;
                     case DialogResult.No:
@@ -907,6 +931,10 @@ namespace _HTMLエディター2._2
                 {
                     case DialogResult.Yes:
                         SaveFile(); // 上書き保存
+                        if (isTextChanged)
+                        {
+                            return; // 保存がキャンセルされた
+                        }
                         OpenDocumentFile();
                         break;
                     case DialogResult.No:

@@ -142,11 +142,5 @@ namespace ScintillaNET
             shownText = Text;
             base.OnTextChanged(e);
         }
-
-        /// <summary>Puts the default style back to the control's own font and colours.</summary>
-        public void StyleResetDefault()
-        {
-            Styles.ResetDefault();
-        }
     }
 }

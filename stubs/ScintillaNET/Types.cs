@@ -1,5 +1,6 @@
 // Stand-in for the ScintillaNET types that @HTMLEditor uses beside the control (see Scintilla.cs).
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 
@@ -128,20 +129,18 @@ namespace ScintillaNET
         }
     }
 
-    public class StyleCollection
+    /// <summary>
+    /// The styles, each made when it is first asked for, from the font and colours shown then.
+    /// Enumerating gives the styles made so far.
+    /// </summary>
+    public class StyleCollection : IEnumerable<Style>
     {
         private readonly Scintilla scintilla;
         private readonly Dictionary<int, Style> styles = new Dictionary<int, Style>();
-        private readonly Font defaultFont;
-        private readonly Color defaultForeColor;
-        private readonly Color defaultBackColor;
 
         internal StyleCollection(Scintilla scintilla)
         {
             this.scintilla = scintilla;
-            defaultFont = scintilla.Font;
-            defaultForeColor = scintilla.ForeColor;
-            defaultBackColor = scintilla.BackColor;
         }
 
         public Style this[int index]
@@ -157,12 +156,14 @@ namespace ScintillaNET
             }
         }
 
-        internal void ResetDefault()
+        public IEnumerator<Style> GetEnumerator()
         {
-            scintilla.Font = defaultFont;
-            scintilla.ForeColor = defaultForeColor;
-            scintilla.BackColor = defaultBackColor;
-            styles.Remove(Style.Default);
+            return styles.Values.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
         }
     }
 }

@@ -139,6 +139,13 @@ namespace _HTMLエディター2._2.Tests
             Ui.Raise(Ui.Text(editor), "OnDragDrop", drag);
             Assert.Equal("<p>dropped</p>", Ui.Text(editor).Text);
 
+            Ui.Text(editor).Text = "edited";
+            Func<bool> prompt = Ui.AnswerMessage("Cancel");
+            Ui.Raise(Ui.Text(editor), "OnDragDrop", Drag(NewFile("second.html", "second")));
+            Assert.True(prompt(), "a drop over unsaved changes did not ask");
+            Assert.Equal("edited", Ui.Text(editor).Text);
+            Ui.Text(editor).Text = "<p>dropped</p>";
+
             string message = null;
             Func<bool> shown = Ui.AnswerMessage("OK", m => message = m);
             Ui.Raise(Ui.Text(editor), "OnDragDrop", Drag(NewFile("notes.txt", "text")));
@@ -151,6 +158,25 @@ namespace _HTMLエディター2._2.Tests
         {
             DataObject data = new DataObject(DataFormats.FileDrop, new[] { path });
             return new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
+        }
+
+        [Theory]
+        [InlineData("Menu1_newfile")]
+        [InlineData("Menu1_template")]
+        [InlineData("Menu1_OpenFile")]
+        [InlineData("Menu1_exit")]
+        public void UnsavedChanges_Yes_ThenCancellingTheSave_KeepsTheDocument(string item)
+        {
+            editor = Ui.Start();
+            Ui.Text(editor).Text = "never saved";
+            Func<bool> encoding = AnswerEncoding(null);
+            Func<bool> template = Ui.Answer<template>(d => Ui.Press(d, "OK"));
+            Func<bool> file = Ui.AnswerFile(NewFile("other.html", "other"));
+            ClickAndAnswerSavePrompt(item, "Yes");
+            Assert.True(encoding());
+            Assert.False(template() | file(), item + " went on after the save was cancelled");
+            Assert.Equal("never saved", Ui.Text(editor).Text);
+            Assert.True(editor.Visible);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ScintillaNET;
@@ -220,6 +221,9 @@ namespace _HTMLエディター2._2.Tests
             Assert.True(shown());
             Assert.Equal(chosen, Ui.Text(editor).Font.Name);
             Assert.Equal(14, Ui.Text(editor).Font.Size);
+            Assert.Equal(chosen, Ui.Text(editor).Styles[Style.Html.Tag].Font);
+            Assert.Equal(Color.Blue, Ui.Text(editor).Styles[Style.Html.Tag].ForeColor);
+            Assert.Equal(Color.Black, Ui.Text(editor).Styles[Style.Default].ForeColor);
         }
 
         [Fact]
