@@ -139,19 +139,18 @@ namespace _HTMLエディター2._2.Tests
             Ui.Raise(Ui.Text(editor), "OnDragDrop", drag);
             Assert.Equal("<p>dropped</p>", Ui.Text(editor).Text);
 
-            Ui.Text(editor).Text = "edited";
-            Func<bool> prompt = Ui.AnswerMessage("Cancel");
-            Ui.Raise(Ui.Text(editor), "OnDragDrop", Drag(NewFile("second.html", "second")));
-            Assert.True(prompt(), "a drop over unsaved changes did not ask");
-            Assert.Equal("edited", Ui.Text(editor).Text);
-            Ui.Text(editor).Text = "<p>dropped</p>";
-
             string message = null;
             Func<bool> shown = Ui.AnswerMessage("OK", m => message = m);
             Ui.Raise(Ui.Text(editor), "OnDragDrop", Drag(NewFile("notes.txt", "text")));
             Assert.True(shown());
             Assert.Equal("HTMLファイルをドロップしてください。", message);
             Assert.Equal("<p>dropped</p>", Ui.Text(editor).Text);
+
+            Ui.Text(editor).Text = "edited";
+            Func<bool> prompt = Ui.AnswerMessage("Cancel");
+            Ui.Raise(Ui.Text(editor), "OnDragDrop", Drag(NewFile("second.html", "second")));
+            Assert.True(prompt(), "a drop over unsaved changes did not ask");
+            Assert.Equal("edited", Ui.Text(editor).Text);
         }
 
         private static DragEventArgs Drag(string path)
