@@ -67,11 +67,11 @@ namespace _HTMLエディター2._2
             this.Menu1_video = new System.Windows.Forms.ToolStripMenuItem();
             this.Menu1_special = new System.Windows.Forms.ToolStripMenuItem();
             this.表示ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.Menu1_1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.Menu1_2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu1_ToolBar = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu1_FormatBar = new System.Windows.Forms.ToolStripMenuItem();
             this.Menu1_SearchBar = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripSeparator();
-            this.Menu1_Right1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu1_RightBack = new System.Windows.Forms.ToolStripMenuItem();
             this.Menu1_setting = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem11 = new System.Windows.Forms.ToolStripSeparator();
             this.Menu1_reset = new System.Windows.Forms.ToolStripMenuItem();
@@ -653,11 +653,11 @@ namespace _HTMLエディター2._2
             // 表示ToolStripMenuItem
             // 
             this.表示ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.Menu1_1,
-            this.Menu1_2,
+            this.Menu1_ToolBar,
+            this.Menu1_FormatBar,
             this.Menu1_SearchBar,
             this.toolStripMenuItem8,
-            this.Menu1_Right1,
+            this.Menu1_RightBack,
             this.Menu1_setting,
             this.toolStripMenuItem11,
             this.Menu1_reset});
@@ -666,27 +666,27 @@ namespace _HTMLエディター2._2
             this.表示ToolStripMenuItem.Size = new System.Drawing.Size(60, 25);
             this.表示ToolStripMenuItem.Text = "表示(&V)";
             // 
-            // Menu1_1
+            // Menu1_ToolBar
             // 
-            this.Menu1_1.Checked = true;
-            this.Menu1_1.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.Menu1_1.Name = "Menu1_1";
-            this.Menu1_1.Size = new System.Drawing.Size(165, 22);
-            this.Menu1_1.Text = "ツールバー(&T)";
-            this.Menu1_1.Click += new System.EventHandler(this.Menu1_ToolBar_Click);
-            this.Menu1_1.MouseEnter += new System.EventHandler(this.Menu1_1_MouseEnter);
-            this.Menu1_1.MouseLeave += new System.EventHandler(this.Menu1_1_MouseLeave);
+            this.Menu1_ToolBar.Checked = true;
+            this.Menu1_ToolBar.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.Menu1_ToolBar.Name = "Menu1_ToolBar";
+            this.Menu1_ToolBar.Size = new System.Drawing.Size(165, 22);
+            this.Menu1_ToolBar.Text = "ツールバー(&T)";
+            this.Menu1_ToolBar.Click += new System.EventHandler(this.Menu1_ToolBar_Click);
+            this.Menu1_ToolBar.MouseEnter += new System.EventHandler(this.Menu1_ToolBar_MouseEnter);
+            this.Menu1_ToolBar.MouseLeave += new System.EventHandler(this.Menu1_ToolBar_MouseLeave);
             // 
-            // Menu1_2
+            // Menu1_FormatBar
             // 
-            this.Menu1_2.Checked = true;
-            this.Menu1_2.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.Menu1_2.Name = "Menu1_2";
-            this.Menu1_2.Size = new System.Drawing.Size(165, 22);
-            this.Menu1_2.Text = "書式バー(&F)";
-            this.Menu1_2.Click += new System.EventHandler(this.Menu1_FormatBar_Click);
-            this.Menu1_2.MouseEnter += new System.EventHandler(this.Menu1_2_MouseEnter);
-            this.Menu1_2.MouseLeave += new System.EventHandler(this.Menu1_2_MouseLeave);
+            this.Menu1_FormatBar.Checked = true;
+            this.Menu1_FormatBar.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.Menu1_FormatBar.Name = "Menu1_FormatBar";
+            this.Menu1_FormatBar.Size = new System.Drawing.Size(165, 22);
+            this.Menu1_FormatBar.Text = "書式バー(&F)";
+            this.Menu1_FormatBar.Click += new System.EventHandler(this.Menu1_FormatBar_Click);
+            this.Menu1_FormatBar.MouseEnter += new System.EventHandler(this.Menu1_FormatBar_MouseEnter);
+            this.Menu1_FormatBar.MouseLeave += new System.EventHandler(this.Menu1_FormatBar_MouseLeave);
             // 
             // Menu1_SearchBar
             // 
@@ -702,14 +702,14 @@ namespace _HTMLエディター2._2
             this.toolStripMenuItem8.Name = "toolStripMenuItem8";
             this.toolStripMenuItem8.Size = new System.Drawing.Size(162, 6);
             // 
-            // Menu1_Right1
+            // Menu1_RightBack
             // 
-            this.Menu1_Right1.Name = "Menu1_Right1";
-            this.Menu1_Right1.Size = new System.Drawing.Size(165, 22);
-            this.Menu1_Right1.Text = "右端で折り返す(&R)";
-            this.Menu1_Right1.Click += new System.EventHandler(this.Menu1_Right1_Click);
-            this.Menu1_Right1.MouseEnter += new System.EventHandler(this.Menu1_Right1_MouseEnter);
-            this.Menu1_Right1.MouseLeave += new System.EventHandler(this.Menu1_Right1_MouseLeave);
+            this.Menu1_RightBack.Name = "Menu1_RightBack";
+            this.Menu1_RightBack.Size = new System.Drawing.Size(165, 22);
+            this.Menu1_RightBack.Text = "右端で折り返す(&R)";
+            this.Menu1_RightBack.Click += new System.EventHandler(this.Menu1_RightBack_Click);
+            this.Menu1_RightBack.MouseEnter += new System.EventHandler(this.Menu1_RightBack_MouseEnter);
+            this.Menu1_RightBack.MouseLeave += new System.EventHandler(this.Menu1_RightBack_MouseLeave);
             // 
             // Menu1_setting
             // 
@@ -1544,8 +1544,8 @@ namespace _HTMLエディター2._2
         private System.Windows.Forms.ToolStripMenuItem Menu1_Img;
         private System.Windows.Forms.ToolStripMenuItem Menu1_special;
         private System.Windows.Forms.ToolStripMenuItem 表示ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem Menu1_1;
-        private System.Windows.Forms.ToolStripMenuItem Menu1_2;
+        private System.Windows.Forms.ToolStripMenuItem Menu1_ToolBar;
+        private System.Windows.Forms.ToolStripMenuItem Menu1_FormatBar;
         private System.Windows.Forms.ToolStripMenuItem ヘルプToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem UserGuide;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem7;
@@ -1602,7 +1602,7 @@ namespace _HTMLエディター2._2
         private System.Windows.Forms.ToolStripMenuItem Menu1_Font;
         private System.Windows.Forms.ToolStripMenuItem Menu1_reset;
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.ToolStripMenuItem Menu1_Right1;
+        private System.Windows.Forms.ToolStripMenuItem Menu1_RightBack;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem11;
         private System.Windows.Forms.ToolStripMenuItem Menu1_SearchBar;
         private System.Windows.Forms.ToolStripButton toolStripMenu2_table;

@@ -91,19 +91,19 @@ namespace _HTMLエディター2._2
             //右端で折り返す
             bool rightBack = Properties.Settings.Default.right;
             // The persisted "right" flag drives both the menu check mark and WrapMode. The two
-            // must stay in step, because Menu1_Right1_Click derives the next state from the check
+            // must stay in step, because Menu1_RightBack_Click derives the next state from the check
             // mark.
-            Menu1_Right1.CheckState = rightBack ? CheckState.Checked : CheckState.Unchecked;   //trueならチェック付ける、ダメならチェクはずす
+            Menu1_RightBack.CheckState = rightBack ? CheckState.Checked : CheckState.Unchecked;   //trueならチェック付ける、ダメならチェクはずす
             textBox1.WrapMode = rightBack ? WrapMode.Word : WrapMode.None;
 
             // ツールバーの状態を設定
             toolStrip1.Visible = Properties.Settings.Default.ToolBar;
-            Menu1_1.CheckState = toolStrip1.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_ToolBar.CheckState = toolStrip1.Visible ? CheckState.Checked : CheckState.Unchecked;
 
 
             // 書式バーの状態を設定
             toolStrip2.Visible = Properties.Settings.Default.FormatBar;
-            Menu1_2.CheckState = toolStrip2.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_FormatBar.CheckState = toolStrip2.Visible ? CheckState.Checked : CheckState.Unchecked;
 
             // 検索バーの状態を設定
             toolStrip3.Visible = Properties.Settings.Default.searchBar;
@@ -1405,9 +1405,9 @@ namespace _HTMLエディター2._2
         private void Menu1_ToolBar_Click(object sender, EventArgs e)
         {
             // クリックしたようにする
-            Menu1_1.CheckState = Menu1_1.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;
+            Menu1_ToolBar.CheckState = Menu1_ToolBar.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;
             // チェックされていればツールバーを表示、そうでなければ非表示にする
-            toolStrip1.Visible = Menu1_1.CheckState == CheckState.Checked;
+            toolStrip1.Visible = Menu1_ToolBar.CheckState == CheckState.Checked;
 
             //true かfalseの設定を保存
             Properties.Settings.Default.ToolBar = toolStrip1.Visible;
@@ -1419,24 +1419,24 @@ namespace _HTMLエディター2._2
         private void Menu1_FormatBar_Click(object sender, EventArgs e)
         {
             // クリックしたようにする
-            Menu1_2.CheckState = Menu1_2.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;
+            Menu1_FormatBar.CheckState = Menu1_FormatBar.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;
             // チェックされていれば書式バーを表示、そうでなければ非表示にする
-            toolStrip2.Visible = Menu1_2.CheckState == CheckState.Checked;
+            toolStrip2.Visible = Menu1_FormatBar.CheckState == CheckState.Checked;
 
             //true かfalseの設定を保存
             Properties.Settings.Default.FormatBar = toolStrip2.Visible;
             Properties.Settings.Default.Save();
         }
         //右端で折り返さない
-        private void Menu1_Right1_Click(object sender, EventArgs e)
+        private void Menu1_RightBack_Click(object sender, EventArgs e)
         {
 
             //折返状態か(定義)："折返なし"にチェック(折返状態していない)(条件：状態が折返なしのとき)
-            bool rightBack = Menu1_Right1.CheckState == CheckState.Unchecked;
+            bool rightBack = Menu1_RightBack.CheckState == CheckState.Unchecked;
             // クリックしたようにする
-            Menu1_Right1.CheckState = Menu1_Right1.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;//三項演算子
+            Menu1_RightBack.CheckState = Menu1_RightBack.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;//三項演算子
             // チェックされていれば右端で折り返し、そうでなければ折り返さない
-            textBox1.WrapMode = Menu1_Right1.CheckState == CheckState.Checked ? WrapMode.Word : WrapMode.None;
+            textBox1.WrapMode = Menu1_RightBack.CheckState == CheckState.Checked ? WrapMode.Word : WrapMode.None;
 
             //true かfalseの設定を保存
             Properties.Settings.Default.right = rightBack;
@@ -2718,24 +2718,24 @@ namespace _HTMLエディター2._2
         //表示
 
         //ツールバー
-        private void Menu1_1_MouseEnter(object sender, EventArgs e)
+        private void Menu1_ToolBar_MouseEnter(object sender, EventArgs e)
         {
             Information_ToolBar();
         }
 
 
-        private void Menu1_1_MouseLeave(object sender, EventArgs e)
+        private void Menu1_ToolBar_MouseLeave(object sender, EventArgs e)
         {
             Information_Leave();
         }
 
         //書式バー
-        private void Menu1_2_MouseEnter(object sender, EventArgs e)
+        private void Menu1_FormatBar_MouseEnter(object sender, EventArgs e)
         {
             Information_FormatBar();
         }
 
-        private void Menu1_2_MouseLeave(object sender, EventArgs e)
+        private void Menu1_FormatBar_MouseLeave(object sender, EventArgs e)
         {
             Information_Leave();
         }
@@ -2752,12 +2752,12 @@ namespace _HTMLエディター2._2
         }
 
         //右端で折り返す
-        private void Menu1_Right1_MouseEnter(object sender, EventArgs e)
+        private void Menu1_RightBack_MouseEnter(object sender, EventArgs e)
         {
             Information_RightBack();
         }
 
-        private void Menu1_Right1_MouseLeave(object sender, EventArgs e)
+        private void Menu1_RightBack_MouseLeave(object sender, EventArgs e)
         {
             Information_Leave();
         }

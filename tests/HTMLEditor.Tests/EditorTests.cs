@@ -158,7 +158,7 @@ namespace _HTMLエディター2._2.Tests
             {
                 editor = Ui.Start();
                 Assert.Equal(new[] { true, true, false, false }, ViewState());
-                foreach (string item in new[] { "Menu1_1", "Menu1_2", "Menu1_SearchBar", "Menu1_Right1" })
+                foreach (string item in new[] { "Menu1_ToolBar", "Menu1_FormatBar", "Menu1_SearchBar", "Menu1_RightBack" })
                 {
                     Ui.Click(editor, item);
                 }
@@ -166,7 +166,7 @@ namespace _HTMLエディター2._2.Tests
 
                 Restart();
                 Assert.Equal(new[] { false, false, true, true }, ViewState());
-                Assert.True(((ToolStripMenuItem)Ui.Item(editor, "Menu1_Right1")).Checked);
+                Assert.True(((ToolStripMenuItem)Ui.Item(editor, "Menu1_RightBack")).Checked);
 
                 string message = null;
                 Func<bool> shown = Ui.AnswerMessage("OK", m => message = m);
