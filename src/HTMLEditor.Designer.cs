@@ -24,8 +24,8 @@ namespace _HTMLエディター2._2
             this.Menu1_newfile = new System.Windows.Forms.ToolStripMenuItem();
             this.Menu1_template = new System.Windows.Forms.ToolStripMenuItem();
             this.Menu1_OpenFile = new System.Windows.Forms.ToolStripMenuItem();
-            this.Menu1_Save2 = new System.Windows.Forms.ToolStripMenuItem();
             this.Menu1_Save = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu1_SaveAs = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
             this.Menu1_exit = new System.Windows.Forms.ToolStripMenuItem();
             this.編集EToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -180,8 +180,8 @@ namespace _HTMLエディター2._2
             this.Menu1_newfile,
             this.Menu1_template,
             this.Menu1_OpenFile,
-            this.Menu1_Save2,
             this.Menu1_Save,
+            this.Menu1_SaveAs,
             this.toolStripMenuItem1,
             this.Menu1_exit});
             this.ファイルFToolStripMenuItem.ForeColor = System.Drawing.SystemColors.ControlText;
@@ -219,26 +219,26 @@ namespace _HTMLエディター2._2
             this.Menu1_OpenFile.MouseEnter += new System.EventHandler(this.Menu1_OpenFile_MouseEnter);
             this.Menu1_OpenFile.MouseLeave += new System.EventHandler(this.Menu1_OpenFile_MouseLeave);
             // 
-            // Menu1_Save2
-            // 
-            this.Menu1_Save2.Image = global::_HTMLエディター2._2.Properties.Resources.Save;
-            this.Menu1_Save2.Name = "Menu1_Save2";
-            this.Menu1_Save2.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
-            this.Menu1_Save2.Size = new System.Drawing.Size(186, 22);
-            this.Menu1_Save2.Text = "上書き保存(&S)";
-            this.Menu1_Save2.Click += new System.EventHandler(this.Menu1_Save2_Click);
-            this.Menu1_Save2.MouseEnter += new System.EventHandler(this.Menu1_Save2_MouseEnter);
-            this.Menu1_Save2.MouseLeave += new System.EventHandler(this.Menu1_Save2_MouseLeave);
-            // 
             // Menu1_Save
             // 
-            this.Menu1_Save.Image = global::_HTMLエディター2._2.Properties.Resources.SaveAs;
+            this.Menu1_Save.Image = global::_HTMLエディター2._2.Properties.Resources.Save;
             this.Menu1_Save.Name = "Menu1_Save";
+            this.Menu1_Save.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
             this.Menu1_Save.Size = new System.Drawing.Size(186, 22);
-            this.Menu1_Save.Text = "名前を付けて保存(&A)...";
+            this.Menu1_Save.Text = "上書き保存(&S)";
             this.Menu1_Save.Click += new System.EventHandler(this.Menu1_Save_Click);
             this.Menu1_Save.MouseEnter += new System.EventHandler(this.Menu1_Save_MouseEnter);
             this.Menu1_Save.MouseLeave += new System.EventHandler(this.Menu1_Save_MouseLeave);
+            // 
+            // Menu1_SaveAs
+            // 
+            this.Menu1_SaveAs.Image = global::_HTMLエディター2._2.Properties.Resources.SaveAs;
+            this.Menu1_SaveAs.Name = "Menu1_SaveAs";
+            this.Menu1_SaveAs.Size = new System.Drawing.Size(186, 22);
+            this.Menu1_SaveAs.Text = "名前を付けて保存(&A)...";
+            this.Menu1_SaveAs.Click += new System.EventHandler(this.Menu1_SaveAs_Click);
+            this.Menu1_SaveAs.MouseEnter += new System.EventHandler(this.Menu1_SaveAs_MouseEnter);
+            this.Menu1_SaveAs.MouseLeave += new System.EventHandler(this.Menu1_SaveAs_MouseLeave);
             // 
             // toolStripMenuItem1
             // 
@@ -1510,7 +1510,7 @@ namespace _HTMLエディター2._2
         private System.Windows.Forms.ToolStripMenuItem ファイルFToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem Menu1_newfile;
         private System.Windows.Forms.ToolStripMenuItem Menu1_OpenFile;
-        private System.Windows.Forms.ToolStripMenuItem Menu1_Save;
+        private System.Windows.Forms.ToolStripMenuItem Menu1_SaveAs;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem Menu1_exit;
         private System.Windows.Forms.ToolStripMenuItem 編集EToolStripMenuItem;
@@ -1554,7 +1554,7 @@ namespace _HTMLエディター2._2
         private System.Windows.Forms.ToolStripMenuItem Menu1_setting;
         private System.Windows.Forms.BindingSource bindingSource1;
         private System.Windows.Forms.BindingSource bindingSource2;
-        private System.Windows.Forms.ToolStripMenuItem Menu1_Save2;
+        private System.Windows.Forms.ToolStripMenuItem Menu1_Save;
         private System.Windows.Forms.ToolStrip toolStrip2;
         private System.Windows.Forms.ToolStripButton toolStripMenu2_b;
         private System.Windows.Forms.ToolStripButton toolStripMenu2_em;

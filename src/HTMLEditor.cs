@@ -1216,12 +1216,12 @@ namespace _HTMLエディター2._2
         }
 
         //　　　名前を付けて保存
-        private void Menu1_Save_Click(object sender, EventArgs e)
+        private void Menu1_SaveAs_Click(object sender, EventArgs e)
         {
             SaveDocument();
         }
         //　　　上書き保存［ctrl+S］
-        private void Menu1_Save2_Click(object sender, EventArgs e)
+        private void Menu1_Save_Click(object sender, EventArgs e)
         {
             SaveFile();
         }
@@ -2351,21 +2351,21 @@ namespace _HTMLエディター2._2
         }
 
         //上書き保存
-        private void Menu1_Save2_MouseEnter(object sender, EventArgs e)
+        private void Menu1_Save_MouseEnter(object sender, EventArgs e)
         {
             Information_Save();
         }
-        private void Menu1_Save2_MouseLeave(object sender, EventArgs e)
+        private void Menu1_Save_MouseLeave(object sender, EventArgs e)
         {
             Information_Leave();
         }
 
         //名前を付けて保存
-        private void Menu1_Save_MouseEnter(object sender, EventArgs e)
+        private void Menu1_SaveAs_MouseEnter(object sender, EventArgs e)
         {
             Information_SaveAs();
         }
-        private void Menu1_Save_MouseLeave(object sender, EventArgs e)
+        private void Menu1_SaveAs_MouseLeave(object sender, EventArgs e)
         {
             Information_Leave();
         }

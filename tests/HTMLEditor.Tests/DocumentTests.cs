@@ -93,7 +93,7 @@ namespace _HTMLエディター2._2.Tests
             string path = Path.Combine(folder, "saved.html");
             Func<bool> encoding = AnswerEncoding("Shift_JIS");
             Func<bool> file = Ui.AnswerFile(path);
-            Ui.Click(editor, "Menu1_Save");
+            Ui.Click(editor, "Menu1_SaveAs");
             Assert.True(encoding());
             Assert.True(file());
             Assert.Equal(Encoding.GetEncoding("shift_jis").GetBytes("<p>日本語</p>"), File.ReadAllBytes(path));
@@ -101,7 +101,7 @@ namespace _HTMLエディター2._2.Tests
 
             Ui.Text(editor).Text = "<p>二回目</p>";
             Assert.Equal("@HTMLEditor2.1 *", editor.Text);
-            Ui.Click(editor, "Menu1_Save2");
+            Ui.Click(editor, "Menu1_Save");
             Assert.Equal("<p>二回目</p>", File.ReadAllText(path));
             Assert.Equal("@HTMLEditor2.1", editor.Text);
         }
@@ -271,7 +271,7 @@ namespace _HTMLエディター2._2.Tests
             Ui.Click(editor, item);
             template();
             Func<bool> encoding = AnswerEncoding(null);
-            Ui.Click(editor, "Menu1_Save2");
+            Ui.Click(editor, "Menu1_Save");
             Assert.True(encoding());
             Assert.Equal("opened", File.ReadAllText(opened));
         }
