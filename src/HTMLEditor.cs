@@ -63,8 +63,8 @@ namespace _HTMLエディター2._2
             textBox1.AllowDrop = true;
             // The handlers are attached here in code rather than in the designer file, and only
             // take effect because AllowDrop is set just above.
-            textBox1.DragEnter += richTextBox1_DragEnter;
-            textBox1.DragDrop += richTextBox1_DragDrop;
+            textBox1.DragEnter += textBox1_DragEnter;
+            textBox1.DragDrop += textBox1_DragDrop;
             //デザイン系の機能
             textBox1.Margins[0].Width = 40;
 
@@ -149,7 +149,7 @@ namespace _HTMLエディター2._2
         /// This fills with a vertical gradient. The using block disposes the brush after each
         /// paint.
         /// </summary>
-        private void panel1_Paint_1(object sender, PaintEventArgs e)
+        private void panel1_Paint(object sender, PaintEventArgs e)
         {
             using (System.Drawing.Drawing2D.LinearGradientBrush brush = new System.Drawing.Drawing2D.LinearGradientBrush(
                 this.ClientRectangle,
@@ -163,7 +163,7 @@ namespace _HTMLエディター2._2
         #endregion
 
         #region menu描画
-        private void menuStrip1_Paint_3(object sender, PaintEventArgs e)
+        private void menuStrip1_Paint(object sender, PaintEventArgs e)
         {
             // Office 2013 (White Theme) をイメージした薄い青色のグラデーション
             using (System.Drawing.Drawing2D.LinearGradientBrush brush = new System.Drawing.Drawing2D.LinearGradientBrush(
@@ -240,10 +240,10 @@ namespace _HTMLエディター2._2
 
 
         // ドラッグ&ドロップイベント:ドラッグ要素を落とした際の処理
-        private void richTextBox1_DragEnter(object sender, DragEventArgs e)
+        private void textBox1_DragEnter(object sender, DragEventArgs e)
         {
             // DragDrop is only raised when DragEnter has set an effect other than None. Offering
-            // Copy for file lists is what makes drops reach richTextBox1_DragDrop.
+            // Copy for file lists is what makes drops reach textBox1_DragDrop.
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
                 e.Effect = DragDropEffects.Copy;
@@ -254,7 +254,7 @@ namespace _HTMLエディター2._2
             }
         }
         // ドラッグ&ドロップイベント:ドラッグした要素をエディタ上でマウスを離した（Drop）時の処理
-        private void richTextBox1_DragDrop(object sender, DragEventArgs e)
+        private void textBox1_DragDrop(object sender, DragEventArgs e)
         {
             // GetData returns null when the drop carries no file list, hence the null and length
             // check below.
