@@ -10,7 +10,6 @@ namespace _HTMLエディター2._2
 {
     public partial class HTMLEditor : Form
     {
-        int searchPosition = 0;
         private PreviewForm previewForm;
         private string currentFilePath = string.Empty;
         private bool isTextChanged = false;
@@ -1787,16 +1786,6 @@ namespace _HTMLエディター2._2
                     MessageBox.Show("次の検索結果が見つかりませんでした。");
                 }
             }
-        }
-
-        private void toolStrip3_Paint_1(object sender, PaintEventArgs e)
-        {
-
-        }
-
-        private void toolStrip4_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
-        {
-
         }
 
         private void textBox1_Click(object sender, EventArgs e)
