@@ -320,7 +320,7 @@ namespace _HTMLエディター2._2
                 textBox1.ReplaceSelection($"<!-- {selectedText} -->");
             }
         }
-        //太字：OK
+        //太字
         private void ApplyBold()
         {
             string selectedText = textBox1.SelectedText;
@@ -341,7 +341,7 @@ namespace _HTMLエディター2._2
                 textBox1.ReplaceSelection($"<strong>{selectedText}</strong>");
             }
         }
-        //斜体：OK
+        //斜体
         private void ApplyItalic()
         {
             string selectedText = textBox1.SelectedText;
@@ -358,7 +358,7 @@ namespace _HTMLエディター2._2
                 textBox1.ReplaceSelection($"<em>{selectedText}</em>");
             }
         }
-        //下線：OK
+        //下線
         private void ApplyUnderline()
         {
             string selectedText = textBox1.SelectedText;
@@ -375,7 +375,7 @@ namespace _HTMLエディター2._2
                 textBox1.ReplaceSelection($"<u>{selectedText}</u>");
             }
         }
-        //上付き文字：OK
+        //上付き文字
         private void ApplySuperscript()
         {
             string selectedText = textBox1.SelectedText;
@@ -392,7 +392,7 @@ namespace _HTMLエディター2._2
                 textBox1.ReplaceSelection($"<sup>{selectedText}</sup>");
             }
         }
-        //下付き文字：OK
+        //下付き文字
         private void ApplySubscript()
         {
             string selectedText = textBox1.SelectedText;
@@ -409,7 +409,7 @@ namespace _HTMLエディター2._2
                 textBox1.ReplaceSelection($"<sub>{selectedText}</sub>");
             }
         }
-        //<s tag>OK消さない
+        //<s tag>
         private void Insert_s()
         {
             string selectedText = textBox1.SelectedText;
@@ -428,7 +428,7 @@ namespace _HTMLエディター2._2
                 textBox1.ReplaceSelection($"<s>{selectedText}</s>");
             }
         }
-        //段落：OK
+        //段落
         private void InsertParagraph()
         {
             string selectedText = textBox1.SelectedText;
@@ -447,7 +447,7 @@ namespace _HTMLエディター2._2
                 textBox1.ReplaceSelection($"<p>{selectedText}</p>");
             }
         }
-        //見出し①：OK
+        //見出し①
         private void InsertHeading1()
         {
             string selectedText = textBox1.SelectedText;
@@ -467,7 +467,7 @@ namespace _HTMLエディター2._2
             }
         }
 
-        //見出し②：OK
+        //見出し②
         private void InsertHeading2()
         {
             string selectedText = textBox1.SelectedText;
@@ -486,7 +486,7 @@ namespace _HTMLエディター2._2
                 textBox1.ReplaceSelection($"<h2>{selectedText}</h2>");
             }
         }
-        //見出し③：OK
+        //見出し③
         private void InsertHeading3()
         {
             string selectedText = textBox1.SelectedText;
@@ -505,7 +505,7 @@ namespace _HTMLエディター2._2
                 textBox1.ReplaceSelection($"<h3>{selectedText}</h3>");
             }
         }
-        //見出し④：OK
+        //見出し④
         private void InsertHeading4()
         {
             string selectedText = textBox1.SelectedText;
@@ -527,7 +527,7 @@ namespace _HTMLエディター2._2
 
 
 
-        //リンクの挿入：OK
+        //リンクの挿入
         private void InsertLink()
         {
             using (Link LinkForm = new Link())
@@ -552,7 +552,7 @@ namespace _HTMLエディター2._2
                 }
             }
         }
-        //画像のリンクを挿入：OK
+        //画像のリンクを挿入
         private void InsertImage()
         {
             using (Img ImgForm = new Img())
@@ -592,7 +592,7 @@ namespace _HTMLエディター2._2
             }
         }
 
-        //右寄せ：OK
+        //右寄せ
         private void AlignRight()
         {
             string selectedText = textBox1.SelectedText;
@@ -611,7 +611,7 @@ namespace _HTMLエディター2._2
                 textBox1.ReplaceSelection($"<div style=\"text-align: right;\">{selectedText}</div>");
             }
         }
-        //中央：OK
+        //中央
         private void AlignCenter()
         {
             string selectedText = textBox1.SelectedText;
@@ -630,7 +630,7 @@ namespace _HTMLエディター2._2
                 textBox1.ReplaceSelection($"<div style=\"text-align: center;\">{selectedText}</div>");
             }
         }
-        //左寄せ：OK
+        //左寄せ
         private void AlignLeft()
         {
             string selectedText = textBox1.SelectedText;
@@ -650,7 +650,7 @@ namespace _HTMLエディター2._2
                 textBox1.ReplaceSelection($"<div style=\"text-align: left;\">{selectedText}</div>");
             }
         }
-        //テキストの両端を揃え：OK
+        //テキストの両端を揃え
         private void Alignjustify()
         {
             string selectedText = textBox1.SelectedText;
@@ -671,7 +671,7 @@ namespace _HTMLエディター2._2
         }
 
 
-        //フォントの色を変える：OK
+        //フォントの色を変える
         private void ChangeTextColor()
         {
             using (ColorDialog colorDialog = new ColorDialog())
@@ -689,7 +689,7 @@ namespace _HTMLエディター2._2
                 }
             }
         }
-        //フォントの背景色を変える：OK
+        //フォントの背景色を変える
         private void ChangeTextBackgroundColor()
         {
             using (ColorDialog colorDialog = new ColorDialog())
@@ -738,7 +738,7 @@ namespace _HTMLエディター2._2
         //ここまで挿入の部分
 
 
-        //リアルタイムプレビュー：OK
+        //リアルタイムプレビュー
         private void PreviewBrowserWindow()
         {
             // 別ウインドウで表示する
@@ -756,7 +756,7 @@ namespace _HTMLエディター2._2
             }
         }
 
-        //フォントの設定：OK
+        //フォントの設定
         private void settingFont()
         {
             using (System.Windows.Forms.FontDialog fontDialog = new System.Windows.Forms.FontDialog())
@@ -781,7 +781,7 @@ namespace _HTMLエディター2._2
         }
 
 
-        //createHTMLFile：OK
+        //createHTMLFile
         private void createHTMLFile()
         {
             // テキストが変更されている場合は保存の確認
@@ -842,7 +842,7 @@ namespace _HTMLエディター2._2
             this.Text = originalTitle;
         }
 
-        //templateOpen：OK
+        //templateOpen
         private void templateOpen()
         {
             // テキストが変更されている場合は保存の確認
@@ -872,7 +872,7 @@ namespace _HTMLエディター2._2
                 templateOpenFile();
             }
         }
-        //templateOpen：OK
+        //templateOpen
         private void templateOpenFile()
         {
             using (template templateOpen = new template())
@@ -888,7 +888,7 @@ namespace _HTMLエディター2._2
                 }
             }
         }
-        // SaveDocument：OK
+        // SaveDocument
         private void SaveDocument()
         {
             // Cancelling either the encoding dialog or the file dialog leaves the path, flag and
@@ -918,7 +918,7 @@ namespace _HTMLエディター2._2
 
         }
 
-        // OpenDocument：OK
+        // OpenDocument
         private void OpenDocument()
         {
             // テキストが変更されている場合は保存の確認
@@ -948,7 +948,7 @@ namespace _HTMLエディター2._2
                 OpenDocumentFile();
             }
         }
-        // OpenDocument：OK
+        // OpenDocument
         private void OpenDocumentFile()
         {
             var dialog = new OpenFileDialog
@@ -990,7 +990,7 @@ namespace _HTMLエディター2._2
 
         }
 
-        //上書き保存：OK（OpenDocumentやSaveDocumentが使われているあり）
+        //上書き保存
         private void SaveFile()
         {
             // An empty currentFilePath means the document has never been opened from or saved to a
@@ -1009,7 +1009,7 @@ namespace _HTMLエディター2._2
             }
         }
 
-        //FormTableInsert：OK
+        //FormTableInsert
         private void InsertTable()
         {
             using (FormTableInsert tableInsertForm = new FormTableInsert())
@@ -1046,7 +1046,7 @@ namespace _HTMLエディター2._2
             }
         }
 
-        //bullet_pointsLine：OK
+        //bullet_pointsLine
         private void Insertbullet_points()
         {
             using (bullet_points bullet_points = new bullet_points())
@@ -1068,7 +1068,7 @@ namespace _HTMLエディター2._2
             }
         }
 
-        //number_list_Dialog：OK
+        //number_list_Dialog
         private void InsertNumber_List()
         {
             using (number_list_Dialog number_list_Dialog = new number_list_Dialog())
@@ -1289,7 +1289,7 @@ namespace _HTMLエディター2._2
         {
             InsertParagraph();
         }
-        //<s>消さない
+        //<s>
         private void Menu1_s_Click(object sender, EventArgs e)
         {
             Insert_s();
@@ -1442,7 +1442,7 @@ namespace _HTMLエディター2._2
             Properties.Settings.Default.Save();
         }
 
-        //検索バー（一旦）
+        //検索バー
         private void Menu1_SearchBar_Click(object sender, EventArgs e)
         {
             //true かfalseかを素早く確認、true or falseの結果を得る
@@ -1455,7 +1455,7 @@ namespace _HTMLエディター2._2
             Properties.Settings.Default.Save();
         }
 
-        //自動保存（一旦）
+        //自動保存
         private void Menu1_Auto_click(object sender, EventArgs e)
         {
 
@@ -1479,7 +1479,7 @@ namespace _HTMLエディター2._2
             About about = new About();
             about.Show();
         }
-        //設定（一旦）
+        //設定
         private void Menu1_setting_click(object sender, EventArgs e)
         {
             settingFont();
@@ -1648,13 +1648,13 @@ namespace _HTMLエディター2._2
             Alignjustify();
         }
 
-        //フォントの色を変える：OK
+        //フォントの色を変える
         private void toolStripMenu2_FontColor_Click(object sender, EventArgs e)
         {
             ChangeTextColor();
         }
 
-        //フォントの背景色を変える：OK
+        //フォントの背景色を変える
         private void toolStripMenu2_BackgroundColor_Click(object sender, EventArgs e)
         {
             ChangeTextBackgroundColor();
@@ -2002,7 +2002,7 @@ namespace _HTMLエディター2._2
             Information_Leave();
         }
 
-        //保存₁
+        //保存
         private void toolStripMenu1_Save_MouseEnter(object sender, EventArgs e)
         {
             Information_Save();
@@ -2025,7 +2025,7 @@ namespace _HTMLエディター2._2
             Information_Leave();
         }
 
-        //切り取り₁
+        //切り取り
         private void toolStripMenu1_Cut_MouseEnter(object sender, EventArgs e)
         {
             Information_Cut();
@@ -2036,7 +2036,7 @@ namespace _HTMLエディター2._2
             Information_Leave();
         }
 
-        //コピー₁
+        //コピー
         private void toolStripMenu1_Copy_MouseEnter(object sender, EventArgs e)
         {
             Information_Copy();
@@ -2047,7 +2047,7 @@ namespace _HTMLエディター2._2
             Information_Leave();
         }
 
-        //貼り付け₁
+        //貼り付け
         private void toolStripMenu1_paste_MouseEnter(object sender, EventArgs e)
         {
             Information_Paste();
