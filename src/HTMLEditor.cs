@@ -1102,27 +1102,27 @@ namespace _HTMLエディター2._2
                     // src="a.mp4" controls ></video>`, and no options at all give `<video
                     // ></video>`. The src attribute is left out when the path is empty.
                     string videoTag = "<video ";
-                    if (!string.IsNullOrEmpty(InsertVideo.VideoPath1))
+                    if (!string.IsNullOrEmpty(InsertVideo.VideoPath))
                     {
-                        videoTag += $"src=\"{InsertVideo.VideoPath1}\" ";
+                        videoTag += $"src=\"{InsertVideo.VideoPath}\" ";
                     }
-                    if (InsertVideo.AutoPlay1)
+                    if (InsertVideo.AutoPlay)
                     {
                         videoTag += "autoplay ";
                     }
-                    if (InsertVideo.Controls1)
+                    if (InsertVideo.ShowControls)
                     {
                         videoTag += "controls ";
                     }
-                    if (InsertVideo.Loop1)
+                    if (InsertVideo.Loop)
                     {
                         videoTag += "loop ";
                     }
-                    if (InsertVideo.PlaysinLine1)
+                    if (InsertVideo.PlaysInline)
                     {
                         videoTag += "playsinline ";
                     }
-                    if (InsertVideo.Preload1)
+                    if (InsertVideo.Preload)
                     {
                         videoTag += "preload ";
                     }

@@ -25,32 +25,32 @@ namespace _HTMLエディター2._2
         }
 
         // 動画のパス（src）。空欄なら src は書き出されません。
-        public string VideoPath1
+        public string VideoPath
         {
             get { return textBoxPath.Text; }
         }
 
-        public bool AutoPlay1
+        public bool AutoPlay
         {
             get { return checkBoxAutoPlay.Checked; }
         }
 
-        public bool Controls1
+        public bool ShowControls
         {
             get { return checkBoxControls.Checked; }
         }
 
-        public bool Loop1
+        public bool Loop
         {
             get { return checkBoxLoop.Checked; }
         }
 
-        public bool PlaysinLine1
+        public bool PlaysInline
         {
             get { return checkBoxPlaysInline.Checked; }
         }
 
-        public bool Preload1
+        public bool Preload
         {
             get { return checkBoxPreload.Checked; }
         }
