@@ -41,8 +41,7 @@ namespace _HTMLエディター2._2
             statusStrip1.Items.Add(statusLabel3);
 
             //`|`このやつ
-            var toolStripSeparator = new ToolStripSeparator();
-            statusStrip1.Items.Add(toolStripSeparator);
+            statusStrip1.Items.Add(new ToolStripSeparator());
 
             //案内テキストの表示
             statusInformation = new ToolStripStatusLabel();
